@@ -11,8 +11,7 @@ public class gameExit : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        // GetKey is true on every frame Escape stays held, not once per press.
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
         {
             exitPanel.SetActive(true);
             ConsoliAds.Instance.ShowAd(1);

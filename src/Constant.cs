@@ -1,0 +1,4 @@
+public class Constant {
+
+	public const string _RateMe = "RateMe";
+}
